@@ -12,12 +12,9 @@ namespace Erp.UI.App.GetRequestEntry
 	using Ice.Lib.Searches;
 	using Ice;
 	using Erp.UI.Controls.Combos;
-	using Epicor.ServiceModel;
 	using Infragistics.Win;
 	using Infragistics.Win.UltraWinToolbars;
 	using Infragistics.Win.UltraWinStatusBar;
-	using Erp.Contracts;
-	using Erp.Contracts.GetRequestSvc;
 
 	
 	/// <summary>

@@ -6,12 +6,8 @@ using System.ComponentModel;
 using Ice.Lib.Framework;
 using Ice.Common;
 using Ice.Lib.Searches;
-using Ice.Lib.Customization;
 using Ice.Lib.ExtendedProps;
-using Ice.BO;
-using Ice.UI.FormFunctions;
 using Ice.Lib;
-using Ice.Adapters;
 using Erp.UI.App.GetRequestEntry;
 using Erp.Adapters;
 
