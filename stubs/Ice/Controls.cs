@@ -12,7 +12,8 @@ namespace Ice.Lib.Framework
 	public enum DashboardCondition { None }
 
 	/// <summary>
-	/// A control bound to a view by its EpiBinding; a key field stays editable while the view has no row.
+	/// A control bound to a view by its EpiBinding; while the view has no row, a control of one of its columns is
+	/// read-only unless it is a key field.
 	/// </summary>
 	public interface IEpiBound
 	{

@@ -277,7 +277,7 @@ namespace Ice.Lib.Framework
 						Show(control, row == null ? DBNull.Value : row[binding.Value]);
 					string name = ViewName + "." + binding.Value;
 					bool readOnly = row == null
-						? !((IEpiBound)control).EpiKeyField
+						? hasColumn && !((IEpiBound)control).EpiKeyField
 						: manualReadOnly.Contains(name) || rules.Any(r => r.Sets(row, name, SettingStyle.ReadOnly));
 					if (control is TextBoxBase)
 						((TextBoxBase)control).ReadOnly = readOnly;
