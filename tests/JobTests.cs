@@ -143,6 +143,7 @@ namespace GetRequestEntry.Tests
 				screen.Type("nedFailedQty", "4");
 				Assert.Equal(new[] { "6", "1" }, screen.Column("RequestQty"));
 				Assert.Equal("3.2", screen["nedRequiredQty"]);
+				Assert.Empty(screen.Messages);
 
 				screen.Type("nedFailedQty", "15");
 				Assert.Contains("15 pieces are more than the 12 that remain of operation 10.", screen.Messages);
