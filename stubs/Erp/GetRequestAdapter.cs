@@ -26,7 +26,7 @@ namespace Erp.Adapters
 		/// </summary>
 		public void GetNewEmpInfo(string empID)
 		{
-			DataRow employee = Find("EmpBasic", "EmpID = " + ServerData.Quote(empID), "Employee {0} is not found.", empID);
+			DataRow employee = FindEmployee(empID);
 			Merge(delegate
 			{
 				DataRow row = GetRequestData.GetRequest.NewRow();
@@ -45,7 +45,7 @@ namespace Erp.Adapters
 		/// </summary>
 		public void CheckEmployee(string empID, ref string empName)
 		{
-			empName = Find("EmpBasic", "EmpID = " + ServerData.Quote(empID), "Employee {0} is not found.", empID)["Name"].ToString();
+			empName = FindEmployee(empID)["Name"].ToString();
 		}
 
 		public void OnChangeJobNum(string jobNum, GetRequestDataSet ds)
@@ -147,6 +147,11 @@ namespace Erp.Adapters
 			if (rows.Length == 0)
 				throw new BusinessObjectException(string.Format(message, value));
 			return rows[0];
+		}
+
+		private static DataRow FindEmployee(string empID)
+		{
+			return Find("EmpBasic", "EmpID = " + ServerData.Quote(empID), "Employee {0} is not found.", empID);
 		}
 
 		private static string OperationFilter(DataRow head)

@@ -273,7 +273,7 @@ namespace Ice.Lib.Framework
 				{
 					Control control = binding.Key;
 					bool hasColumn = dataView.Table.Columns.Contains(binding.Value);
-					if (hasColumn && !(control is ButtonBase && !(control is RadioButton)))
+					if (hasColumn && (control is RadioButton || !(control is ButtonBase)))
 						Show(control, row == null ? DBNull.Value : row[binding.Value]);
 					string name = ViewName + "." + binding.Value;
 					bool readOnly = row == null
