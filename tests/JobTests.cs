@@ -103,6 +103,7 @@ namespace GetRequestEntry.Tests
 			{
 				screen.Enter("100", "1001", "1", "");
 				Assert.Equal(new[] { "FRAME-10", "Welded frame" }, new[] { screen["tbxAsmPartNum"], screen["tbxAsmPartDesc"] });
+				Assert.Equal(new[] { "0", "1" }, screen.Get<ComboBox>("cboAssemblySeq").Items.Cast<object>().Select(Convert.ToString));
 
 				string[] jobs = null;
 				screen.Search = form => { jobs = form.Candidates.Cast<System.Data.DataRowView>().Select(r => r["JobNum"].ToString()).ToArray(); return Screen.Pick("AssemblySeq", "0")(form); };
@@ -119,6 +120,7 @@ namespace GetRequestEntry.Tests
 			{
 				screen.Enter("100", "1001", "1", "10");
 				Assert.Equal(new[] { "WELD", "Weld frame" }, new[] { screen["tbxOpCode"], screen["tbxOpDesc"] });
+				Assert.Equal(new[] { "10", "20" }, screen.Get<ComboBox>("cboOprSeq").Items.Cast<object>().Select(Convert.ToString));
 				Assert.Equal(new[] { "20", "8", "12", "16", "6.4", "9.6" },
 					new[] { "nedEstPieces", "nedCplPieces", "nedRemPieces", "nedEstHours", "nedCplHours", "nedRemHours" }.Select(n => screen[n]));
 				Assert.Equal(new[] { "TUBE-AL", "WIRE-W" }, screen.Column("PartNum"));

@@ -4,6 +4,7 @@ namespace Erp.UI.Controls.Combos
 {
 	using System;
 	using System.Data;
+	using System.Windows.Forms;
 	using Erp.Adapters;
 	using Ice.Lib.Framework;
 
@@ -12,6 +13,26 @@ namespace Erp.UI.Controls.Combos
 	/// </summary>
 	public abstract class ServerCombo : EpiUltraComboPlus
 	{
+		/// <summary>
+		/// Fills the list as the control gets the focus and as the mouse goes down on it, before the list can open:
+		/// under Mono a combo shows only the items that it holds as it starts to drop down.
+		/// </summary>
+		protected override void OnEnter(EventArgs e)
+		{
+			Fill();
+			base.OnEnter(e);
+		}
+
+		protected override void OnMouseDown(MouseEventArgs e)
+		{
+			Fill();
+			base.OnMouseDown(e);
+		}
+
+		protected virtual void Fill()
+		{
+		}
+
 		protected void Fill(DataRow[] rows, string column)
 		{
 			Items.Clear();
@@ -25,10 +46,9 @@ namespace Erp.UI.Controls.Combos
 	/// </summary>
 	public class JobAsmSearchCombo : ServerCombo
 	{
-		protected override void OnDropDown(EventArgs e)
+		protected override void Fill()
 		{
 			Fill(ServerData.Table("JobAsmbl").Select("JobNum = " + ServerData.Quote(GetFilterValue("JobNumColumn"))), "AssemblySeq");
-			base.OnDropDown(e);
 		}
 	}
 
@@ -37,11 +57,10 @@ namespace Erp.UI.Controls.Combos
 	/// </summary>
 	public class JobOperSearchCombo : ServerCombo
 	{
-		protected override void OnDropDown(EventArgs e)
+		protected override void Fill()
 		{
 			Fill(ServerData.Table("JobOper").Select("JobNum = " + ServerData.Quote(GetFilterValue("JobNumColumn"))
 				+ " AND AssemblySeq = " + ServerData.Quote(GetFilterValue("AsmSeqColumn"))), "OprSeq");
-			base.OnDropDown(e);
 		}
 	}
 
