@@ -85,9 +85,11 @@ namespace GetRequestEntry.Tests
 				Assert.Contains("Job 9999 is not valid.", screen.Messages);
 				Assert.Equal("1001", screen["tbxJobNum"]);
 
-				screen.Search = Screen.Pick("JobNum", "1002");
+				Form jobSearch = null;
+				screen.Search = form => { jobSearch = form; return Screen.Pick("JobNum", "1002")(form); };
 				screen.Click("btnJobNum");
 				Assert.Equal("CART-200", screen["tbxJobPartNum"]);
+				Assert.True(jobSearch.IsDisposed);
 				Assert.Equal(0, screen.Grid.Rows.Count);
 
 				screen.Search = Screen.Pick("JobNum", "1001");

@@ -337,6 +337,10 @@ namespace Erp.UI.App.GetRequestEntry
 			{
 				Ice.Lib.ExceptionBox.Show(e);
 			}
+			finally
+			{
+				jAdapter.Dispose();
+			}
 
 			return result;
 		}

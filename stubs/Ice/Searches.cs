@@ -96,7 +96,7 @@ namespace Ice.Lib.Framework
 	/// <summary>
 	/// An adapter to a business object: its data set, its list data set, and searches over its candidates.
 	/// </summary>
-	public abstract class EpiBaseAdapter
+	public abstract class EpiBaseAdapter : System.IDisposable
 	{
 		private readonly EpiTransaction trans;
 		private readonly DataSet data;
@@ -170,6 +170,15 @@ namespace Ice.Lib.Framework
 				results.Rows.Add(row);
 			}
 			return form.DialogResult;
+		}
+
+		/// <summary>
+		/// Releases the dialog of the last search.
+		/// </summary>
+		public void Dispose()
+		{
+			if (SearchForm != null)
+				SearchForm.Dispose();
 		}
 	}
 }

@@ -805,7 +805,10 @@ namespace Erp.UI.App.GetRequestEntry
 			{
                 trans.OnUndo();
 			}
-			catch{}
+			catch (Exception ex)
+			{
+				ExceptionBox.Show(ex);
+			}
         }
 
         protected override void OnClickUndo()
@@ -839,7 +842,10 @@ namespace Erp.UI.App.GetRequestEntry
                     }
                 }
 			}
-			catch{}
+			catch (Exception ex)
+			{
+				ExceptionBox.Show(ex);
+			}
         }
 
         /// <summary>
@@ -950,6 +956,7 @@ namespace Erp.UI.App.GetRequestEntry
 					Ice.Lib.ExceptionBox.Show(ex);
 					trans.OnClearDataSets();
 					Close();
+					return;
 				}
                 try
                 {
