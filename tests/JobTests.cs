@@ -144,17 +144,17 @@ namespace GetRequestEntry.Tests
 			{
 				screen.Enter("100", "1001", "1", "10");
 				screen.Click("rbtnPieces");
-				screen.Type("nedFailedQty", "4");
+				screen.Type("nedCalcPieces", "4");
 				Assert.Equal(new[] { "6", "1" }, screen.Column("RequestQty"));
-				Assert.Equal("3.2", screen["nedRequiredQty"]);
+				Assert.Equal("3.2", screen["nedCalcHours"]);
 				Assert.Empty(screen.Messages);
 
-				screen.Type("nedFailedQty", "15");
+				screen.Type("nedCalcPieces", "15");
 				Assert.Contains("15 pieces are more than the 12 that remain of operation 10.", screen.Messages);
 
 				screen.Click("rbtnHours");
-				screen.Type("nedRequiredQty", "8");
-				Assert.Equal("10", screen["nedFailedQty"]);
+				screen.Type("nedCalcHours", "8");
+				Assert.Equal("10", screen["nedCalcPieces"]);
 				Assert.Equal(new[] { "15", "2.5" }, screen.Column("RequestQty"));
 
 				screen.Click("rbtnOutstanding");
@@ -302,15 +302,15 @@ namespace GetRequestEntry.Tests
 			{
 				screen.Type("tbxEmployeeID", "100");
 				Assert.Equal(new[] { false, false }, new[] { "tbxEmployeeID", "tbxJobNum" }.Select(screen.ReadOnly));
-				Assert.All(new[] { "cboAssemblySeq", "btnAssemblySeq", "cboOprSeq", "rbtnPieces", "nedFailedQty", "nedRequiredQty", "dteDate", "tedTime" },
+				Assert.All(new[] { "cboAssemblySeq", "btnAssemblySeq", "cboOprSeq", "rbtnPieces", "nedCalcPieces", "nedCalcHours", "dteDate", "tedTime" },
 					name => Assert.True(screen.ReadOnly(name), name));
 
 				screen.Type("tbxJobNum", "1001");
-				Assert.Equal(new[] { false, false, true, true }, new[] { "cboAssemblySeq", "rbtnPieces", "nedFailedQty", "nedRequiredQty" }.Select(screen.ReadOnly));
+				Assert.Equal(new[] { false, false, true, true }, new[] { "cboAssemblySeq", "rbtnPieces", "nedCalcPieces", "nedCalcHours" }.Select(screen.ReadOnly));
 				screen.Click("rbtnPieces");
-				Assert.Equal(new[] { false, true }, new[] { "nedFailedQty", "nedRequiredQty" }.Select(screen.ReadOnly));
+				Assert.Equal(new[] { false, true }, new[] { "nedCalcPieces", "nedCalcHours" }.Select(screen.ReadOnly));
 				screen.Click("rbtnHours");
-				Assert.Equal(new[] { true, false }, new[] { "nedFailedQty", "nedRequiredQty" }.Select(screen.ReadOnly));
+				Assert.Equal(new[] { true, false }, new[] { "nedCalcPieces", "nedCalcHours" }.Select(screen.ReadOnly));
 			}
 		}
 

@@ -9,8 +9,8 @@ namespace Erp.UI.App.GetRequestEntry
         private Ice.Lib.Framework.EpiLabel lblOutStanding;
         private Ice.Lib.Framework.EpiLabel lblPieces;
         private Ice.Lib.Framework.EpiLabel lblHours;
-        private Ice.Lib.Framework.EpiNumericEditor nedFailedQty;
-        private Ice.Lib.Framework.EpiNumericEditor nedRequiredQty;
+        private Ice.Lib.Framework.EpiNumericEditor nedCalcPieces;
+        private Ice.Lib.Framework.EpiNumericEditor nedCalcHours;
         private Ice.Lib.Framework.EpiGroupBox gbxNeedBy;
         private Ice.Lib.Framework.EpiLabel lblDate;
         private Ice.Lib.Framework.EpiLabel lblTime;
@@ -168,8 +168,8 @@ namespace Erp.UI.App.GetRequestEntry
             this.rbtnPieces = new Ice.Lib.Framework.EpiRadioButton();
             this.rbtnOutstanding = new Ice.Lib.Framework.EpiRadioButton();
             this.lblOutStanding = new Ice.Lib.Framework.EpiLabel();
-            this.nedFailedQty = new Ice.Lib.Framework.EpiNumericEditor();
-            this.nedRequiredQty = new Ice.Lib.Framework.EpiNumericEditor();
+            this.nedCalcPieces = new Ice.Lib.Framework.EpiNumericEditor();
+            this.nedCalcHours = new Ice.Lib.Framework.EpiNumericEditor();
             this.lblPieces = new Ice.Lib.Framework.EpiLabel();
             this.lblHours = new Ice.Lib.Framework.EpiLabel();
             this.gbxNeedBy = new Ice.Lib.Framework.EpiGroupBox();
@@ -220,8 +220,8 @@ namespace Erp.UI.App.GetRequestEntry
             ((System.ComponentModel.ISupportInitialize)(this.gbxCalculatedBy)).BeginInit();
             this.gbxCalculatedBy.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tbxPiecesUOM)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nedFailedQty)).BeginInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nedRequiredQty)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nedCalcPieces)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nedCalcHours)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.gbxNeedBy)).BeginInit();
             this.gbxNeedBy.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tedTime)).BeginInit();
@@ -646,8 +646,8 @@ namespace Erp.UI.App.GetRequestEntry
             this.gbxCalculatedBy.Controls.Add(this.rbtnPieces);
             this.gbxCalculatedBy.Controls.Add(this.rbtnOutstanding);
             this.gbxCalculatedBy.Controls.Add(this.lblOutStanding);
-            this.gbxCalculatedBy.Controls.Add(this.nedFailedQty);
-            this.gbxCalculatedBy.Controls.Add(this.nedRequiredQty);
+            this.gbxCalculatedBy.Controls.Add(this.nedCalcPieces);
+            this.gbxCalculatedBy.Controls.Add(this.nedCalcHours);
             this.gbxCalculatedBy.Controls.Add(this.lblPieces);
             this.gbxCalculatedBy.Controls.Add(this.lblHours);
             this.gbxCalculatedBy.EpiGuid = "b75c0565-2ffa-4bc0-b6e1-462702477aa9";
@@ -722,41 +722,41 @@ namespace Erp.UI.App.GetRequestEntry
             this.lblOutStanding.TabIndex = 1;
             resources.ApplyResources(this.lblOutStanding, "lblOutStanding");
             // 
-            // nedFailedQty
+            // nedCalcPieces
             // 
-            this.nedFailedQty.AlwaysInEditMode = true;
+            this.nedCalcPieces.AlwaysInEditMode = true;
             appearance10.ForeColorDisabled = System.Drawing.SystemColors.WindowText;
-            this.nedFailedQty.Appearance = appearance10;
-            this.nedFailedQty.DBColumn = "CalcPieces";
-            this.nedFailedQty.EpiBinding = "view.CalcPieces";
-            this.nedFailedQty.EpiGuid = "c57196d6-0b31-4051-ae73-0f52c75c9e21";
-            this.nedFailedQty.EpiLabel = "lblPieces";
-            this.nedFailedQty.Location = new System.Drawing.Point(144, 39);
-            this.nedFailedQty.MaskInput = "-nnnnnnnnnnnnnnn";
-            this.nedFailedQty.Name = "nedFailedQty";
-            this.nedFailedQty.Nullable = true;
-            this.nedFailedQty.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
-            this.nedFailedQty.PromptChar = ' ';
-            this.nedFailedQty.Size = new System.Drawing.Size(56, 21);
-            this.nedFailedQty.TabIndex = 4;
+            this.nedCalcPieces.Appearance = appearance10;
+            this.nedCalcPieces.DBColumn = "CalcPieces";
+            this.nedCalcPieces.EpiBinding = "view.CalcPieces";
+            this.nedCalcPieces.EpiGuid = "c57196d6-0b31-4051-ae73-0f52c75c9e21";
+            this.nedCalcPieces.EpiLabel = "lblPieces";
+            this.nedCalcPieces.Location = new System.Drawing.Point(144, 39);
+            this.nedCalcPieces.MaskInput = "-nnnnnnnnnnnnnnn";
+            this.nedCalcPieces.Name = "nedCalcPieces";
+            this.nedCalcPieces.Nullable = true;
+            this.nedCalcPieces.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+            this.nedCalcPieces.PromptChar = ' ';
+            this.nedCalcPieces.Size = new System.Drawing.Size(56, 21);
+            this.nedCalcPieces.TabIndex = 4;
             // 
-            // nedRequiredQty
+            // nedCalcHours
             // 
-            this.nedRequiredQty.AlwaysInEditMode = true;
+            this.nedCalcHours.AlwaysInEditMode = true;
             appearance11.ForeColorDisabled = System.Drawing.SystemColors.WindowText;
-            this.nedRequiredQty.Appearance = appearance11;
-            this.nedRequiredQty.DBColumn = "CalcHours";
-            this.nedRequiredQty.EpiBinding = "view.CalcHours";
-            this.nedRequiredQty.EpiGuid = "5e917b17-e98d-427d-9a4c-8baefcbe7909";
-            this.nedRequiredQty.EpiLabel = "lblHours";
-            this.nedRequiredQty.Location = new System.Drawing.Point(144, 64);
-            this.nedRequiredQty.MaskInput = "-nnnnnnnnnnnnnnn";
-            this.nedRequiredQty.Name = "nedRequiredQty";
-            this.nedRequiredQty.Nullable = true;
-            this.nedRequiredQty.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
-            this.nedRequiredQty.PromptChar = ' ';
-            this.nedRequiredQty.Size = new System.Drawing.Size(56, 21);
-            this.nedRequiredQty.TabIndex = 7;
+            this.nedCalcHours.Appearance = appearance11;
+            this.nedCalcHours.DBColumn = "CalcHours";
+            this.nedCalcHours.EpiBinding = "view.CalcHours";
+            this.nedCalcHours.EpiGuid = "5e917b17-e98d-427d-9a4c-8baefcbe7909";
+            this.nedCalcHours.EpiLabel = "lblHours";
+            this.nedCalcHours.Location = new System.Drawing.Point(144, 64);
+            this.nedCalcHours.MaskInput = "-nnnnnnnnnnnnnnn";
+            this.nedCalcHours.Name = "nedCalcHours";
+            this.nedCalcHours.Nullable = true;
+            this.nedCalcHours.NumericType = Infragistics.Win.UltraWinEditors.NumericType.Double;
+            this.nedCalcHours.PromptChar = ' ';
+            this.nedCalcHours.Size = new System.Drawing.Size(56, 21);
+            this.nedCalcHours.TabIndex = 7;
             // 
             // lblPieces
             // 
@@ -1256,8 +1256,8 @@ namespace Erp.UI.App.GetRequestEntry
             this.gbxCalculatedBy.ResumeLayout(false);
             this.gbxCalculatedBy.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.tbxPiecesUOM)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nedFailedQty)).EndInit();
-            ((System.ComponentModel.ISupportInitialize)(this.nedRequiredQty)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nedCalcPieces)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.nedCalcHours)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.gbxNeedBy)).EndInit();
             this.gbxNeedBy.ResumeLayout(false);
             this.gbxNeedBy.PerformLayout();
