@@ -245,7 +245,7 @@ namespace Erp.UI.App.GetRequestEntry
 		/// <summary>
 		/// Indicates if view has records
 		/// </summary>
-		private bool ViewHR()
+		private bool ViewHasRecords()
 		{
 			return (view.Row > -1 && view.dataView.Count > 0);
 		}
@@ -369,12 +369,12 @@ namespace Erp.UI.App.GetRequestEntry
 		/// <returns>The value in the column specified</returns>
 		private object getValue(string column, object type)
 		{
-			object VALUE = null;
+			object value = null;
 
 			try
 			{
-				if (ViewHR())
-					VALUE = view.dataView[view.Row][column];
+				if (ViewHasRecords())
+					value = view.dataView[view.Row][column];
 			}
 			catch
 			{
@@ -382,24 +382,24 @@ namespace Erp.UI.App.GetRequestEntry
 			}
 
 			if (type.Equals("string"))
-				if (VALUE == null)
-					VALUE = string.Empty;
+				if (value == null)
+					value = string.Empty;
 
 			if (type.Equals("bool"))
-				if (VALUE == null)
-					VALUE = false;
+				if (value == null)
+					value = false;
 
 			if (type.Equals("int"))
-				if (VALUE == null)
-					VALUE = 0;
+				if (value == null)
+					value = 0;
 
 			if (type.Equals("decimal"))
-				if (VALUE == null)
-					VALUE = 0;
+				if (value == null)
+					value = 0;
 
 
 
-			return VALUE;
+			return value;
 		}
 
 		/// <summary>
@@ -764,15 +764,15 @@ namespace Erp.UI.App.GetRequestEntry
 			if (!this.listView.HasRow)
 				return true;
 
-			DialogResult RESULT = EpiMessageBox.ShowLocale(
+			DialogResult result = EpiMessageBox.ShowLocale(
 				"ProcessConfirmation_msg",
 				"ProcessConfirmation_title",
 				MessageBoxButtons.YesNoCancel,
 				MessageBoxIcon.Question );
 
-			if ( RESULT == DialogResult.Yes )
+			if ( result == DialogResult.Yes )
 				this.processLines();
-			else if( RESULT == DialogResult.Cancel)
+			else if( result == DialogResult.Cancel)
 				return false;
 
 			return true;
@@ -908,12 +908,12 @@ namespace Erp.UI.App.GetRequestEntry
 		{
 			get 
 			{
-				string RESULT = string.Empty;
+				string result = string.Empty;
 
 				if (view.HasRow)
-					RESULT = view.dataView[view.Row]["EmpID"].ToString();
+					result = view.dataView[view.Row]["EmpID"].ToString();
 				
-				return RESULT; 
+				return result; 
 			}
 			set { view.dataView[view.Row]["EmpID"] = value; }
 		}
@@ -922,12 +922,12 @@ namespace Erp.UI.App.GetRequestEntry
 		{
 			get
 			{
-				string RESULT = string.Empty;
+				string result = string.Empty;
 
 				if (view.HasRow)
-					RESULT = view.dataView[view.Row]["EmpName"].ToString();
+					result = view.dataView[view.Row]["EmpName"].ToString();
 
-				return RESULT;
+				return result;
 			}
 			set
 			{
@@ -940,12 +940,12 @@ namespace Erp.UI.App.GetRequestEntry
 		{
 			get
 			{
-				string RESULT = string.Empty;
+				string result = string.Empty;
 
 				if (view.HasRow)
-					RESULT = view.dataView[view.Row]["JobNum"].ToString();
+					result = view.dataView[view.Row]["JobNum"].ToString();
 
-				return RESULT;
+				return result;
 			}
 			set
 			{
@@ -958,12 +958,12 @@ namespace Erp.UI.App.GetRequestEntry
 		{
 			get
 			{
-				int RESULT = 0;
+				int result = 0;
 
 				if (view.HasRow)
-					RESULT = (int)view.dataView[view.Row]["AssemblySeq"];
+					result = (int)view.dataView[view.Row]["AssemblySeq"];
 
-				return RESULT;
+				return result;
 			}
 			set
 			{
@@ -976,12 +976,12 @@ namespace Erp.UI.App.GetRequestEntry
 		{
 			get
 			{
-				int RESULT = 0;
+				int result = 0;
 
 				if (view.HasRow)
-					RESULT = (int)view.dataView[view.Row]["OprSeq"];
+					result = (int)view.dataView[view.Row]["OprSeq"];
 
-				return RESULT;
+				return result;
 			}
 			set
 			{
