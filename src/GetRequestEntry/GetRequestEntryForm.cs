@@ -763,12 +763,12 @@ namespace Erp.UI.App.GetRequestEntry
                 if ((msgIn.Length >= 5) && (msgIn[0].Equals("Launched-From-KMES", StringComparison.OrdinalIgnoreCase)))
                 {
                     // put passed value in reqExtArgs 
-                    string empID = msgIn[1].ToString();
-                    string jobnum = msgIn[2].ToString();
+                    string empID = msgIn[1];
+                    string jobnum = msgIn[2];
                     int asmSeq = 0;
-                    int.TryParse(msgIn[3].ToString(), out asmSeq);
+                    int.TryParse(msgIn[3], out asmSeq);
                     int oprSeq = 0;
-                    int.TryParse(msgIn[4].ToString(), out oprSeq);
+                    int.TryParse(msgIn[4], out oprSeq);
                     reqExtArgs = new GetRequestExtendedArgs(empID, jobnum, asmSeq, oprSeq, "MES", true);
                     modeHack = true;
                 }
