@@ -3,7 +3,7 @@ using Xunit;
 namespace GetRequestEntry.Tests
 {
 	/// <summary>
-	/// The server's rules that the jobs rest on.
+	/// The server's rules that the screen rests on.
 	/// </summary>
 	public class RuleTests
 	{

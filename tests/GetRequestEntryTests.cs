@@ -9,12 +9,12 @@ using Xunit;
 namespace GetRequestEntry.Tests
 {
 	/// <summary>
-	/// One test a job of Get Request Entry, driven through the launch and the form's own controls and tools.
+	/// What a user does on Get Request Entry, driven through the launch and the form's own controls and tools.
 	/// </summary>
-	public class JobTests
+	public class GetRequestEntryTests
 	{
 		[Fact]
-		public void Job1_OpensTheScreenCaptioned()
+		public void OpensTheScreenCaptioned()
 		{
 			using (Screen screen = new Screen())
 			{
@@ -35,7 +35,7 @@ namespace GetRequestEntry.Tests
 		}
 
 		[Fact]
-		public void Job2_EntersTheEmployee()
+		public void EntersTheEmployee()
 		{
 			using (Screen screen = new Screen())
 			{
@@ -55,7 +55,7 @@ namespace GetRequestEntry.Tests
 		}
 
 		[Fact]
-		public void Job3_SearchesAnEmployee()
+		public void SearchesAnEmployee()
 		{
 			using (Screen screen = new Screen())
 			{
@@ -73,7 +73,7 @@ namespace GetRequestEntry.Tests
 		}
 
 		[Fact]
-		public void Job4_EntersOrSearchesTheJob()
+		public void EntersOrSearchesTheJob()
 		{
 			using (Screen screen = new Screen())
 			{
@@ -99,7 +99,7 @@ namespace GetRequestEntry.Tests
 		}
 
 		[Fact]
-		public void Job5_EntersOrSearchesTheAssembly()
+		public void EntersOrSearchesTheAssembly()
 		{
 			using (Screen screen = new Screen())
 			{
@@ -116,7 +116,7 @@ namespace GetRequestEntry.Tests
 		}
 
 		[Fact]
-		public void Job6_EntersOrSearchesTheOperation()
+		public void EntersOrSearchesTheOperation()
 		{
 			using (Screen screen = new Screen())
 			{
@@ -138,7 +138,7 @@ namespace GetRequestEntry.Tests
 		}
 
 		[Fact]
-		public void Job7_CalculatesTheRequest()
+		public void CalculatesTheRequest()
 		{
 			using (Screen screen = new Screen())
 			{
@@ -163,7 +163,7 @@ namespace GetRequestEntry.Tests
 		}
 
 		[Fact]
-		public void Job8_AdjustsOnlyTheRequestOfTheLines()
+		public void AdjustsOnlyTheRequestOfTheLines()
 		{
 			using (Screen screen = new Screen())
 			{
@@ -177,7 +177,7 @@ namespace GetRequestEntry.Tests
 		}
 
 		[Fact]
-		public void Job9_ProcessesTheRequest()
+		public void ProcessesTheRequest()
 		{
 			using (Screen screen = new Screen())
 			{
@@ -195,7 +195,7 @@ namespace GetRequestEntry.Tests
 		}
 
 		[Fact]
-		public void Job10_UndoClearAndCancelAskFirst()
+		public void UndoClearAndCancelAskFirst()
 		{
 			using (Screen screen = new Screen())
 			{
@@ -224,7 +224,7 @@ namespace GetRequestEntry.Tests
 		}
 
 		[Fact]
-		public void Job11_ClosingWithUnprocessedLinesAsks()
+		public void ClosingWithUnprocessedLinesAsks()
 		{
 			using (Screen screen = new Screen())
 			{
@@ -254,7 +254,7 @@ namespace GetRequestEntry.Tests
 		}
 
 		[Fact]
-		public void Job12_FillsWhatEachLaunchCarries()
+		public void FillsWhatEachLaunchCarries()
 		{
 			using (Screen screen = new Screen(null, "100"))
 			{
@@ -296,7 +296,7 @@ namespace GetRequestEntry.Tests
 		}
 
 		[Fact]
-		public void Job13_RowRulesLeaveOnlyTheFieldsInUseEditable()
+		public void RowRulesLeaveOnlyTheFieldsInUseEditable()
 		{
 			using (Screen screen = new Screen())
 			{
